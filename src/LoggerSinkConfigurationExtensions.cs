@@ -11,7 +11,7 @@ namespace Plugin.Extension
 	{
 		/// <summary>
 		/// Lets the sink be chained as WriteTo.IikoSink(); a null formatProvider makes Serilog
-		/// render values with the current culture.
+		/// render values with the invariant culture.
 		/// </summary>
 		public static LoggerConfiguration IikoSink(
 			this LoggerSinkConfiguration loggerConfiguration,
