@@ -20,7 +20,7 @@ namespace Plugin.Extension.Tests
 			logger.Error(new Exception("first"), "Failed");
 			logger.Error("Plain");
 			logger.Warning(new Exception("second"), "Careful");
-			logger.Fatal("Down");
+			logger.Fatal(new Exception("third"), "Down");
 			logger.Debug("Trace");
 
 			Assert.Equal(new[]
@@ -29,7 +29,7 @@ namespace Plugin.Extension.Tests
 				"ERROR Failed System.Exception: first",
 				"ERROR Plain",
 				"WARN Careful",
-				"WARN Down",
+				"ERROR Down System.Exception: third",
 				"WARN Trace",
 				"",
 			}, output.ToString().Split(Environment.NewLine));

@@ -18,13 +18,13 @@ namespace Plugin.Extension.LogEventSinks
 		{
 			var message = logEvent.RenderMessage(_formatProvider);
 
-			// Only Error events hand their exception to the host log; an exception attached to any
+			// Only Error and Fatal events hand their exception to the host log; an exception attached to any
 			// other level is dropped and only the message is written.
-			if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+			if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
 			{
 				PluginContext.Log.Error(message, logEvent.Exception);
 			}
-			else if (logEvent.Level == LogEventLevel.Error)
+			else if (logEvent.Level >= LogEventLevel.Error)
 			{
 				PluginContext.Log.Error(message);
 			}
@@ -34,7 +34,7 @@ namespace Plugin.Extension.LogEventSinks
 			}
 			else
 			{
-				// Every other level, including Fatal, Debug and Verbose, is logged as a warning.
+				// Every other level, including Debug and Verbose, is logged as a warning.
 				PluginContext.Log.Warn(message);
 			}
 		}
